@@ -29,14 +29,12 @@ namespace Sample.Models
                  }).ToList();
                 HttpContext.Current.Session["Orders"] = ord;
 
-                foreach(var ords in ord)
+                foreach(var order in ord)
                 {
-                    decimal? freight = ords.Freight;
-                    
-                    if (freight.GetValueOrDefault() > 30 && freight != null)
-                        ords.Verified = true;
+                    if (order.Freight > 30)
+                        order.Verified = true;
                     else
-                        ords.Verified = false;
+                        order.Verified = false;
                 }
             }
             return ord;
